@@ -5,7 +5,6 @@ using R2API.Utils;
 using RoR2;
 using EnigmaticThunder;
 using UnityEngine;
-using System.Runtime.CompilerServices;
 
 namespace R2API.Utils
 {
