@@ -48,8 +48,8 @@ namespace TitanBuff
 
             if (Config.Bind<bool>(new ConfigDefinition("Titan Buff", "Allow Point-Blank Laser"), true, new ConfigDescription("Allow Titans to use their lasers on players that are hugging them.")).Value)
             {
-                GameObject bm = Resources.Load<GameObject>("prefabs/charactermasters/titanmaster");
-                RoR2.CharacterAI.AISkillDriver[] skillDrivers = bm.GetComponents<RoR2.CharacterAI.AISkillDriver>();
+                GameObject titanMaster = Resources.Load<GameObject>("prefabs/charactermasters/titanmaster");
+                RoR2.CharacterAI.AISkillDriver[] skillDrivers = titanMaster.GetComponents<RoR2.CharacterAI.AISkillDriver>();
                 foreach (RoR2.CharacterAI.AISkillDriver skillDriver in skillDrivers)
                 {
                     if (skillDriver.skillSlot == RoR2.SkillSlot.Special)
